@@ -1,0 +1,20 @@
+/*
+ * What the whole program shares: the forms to translate when the language changes, and the
+ * debug output.
+ */
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public static class App
+    {
+        public static List<Form> TranslateForms = new List<Form>();
+
+        public static void Debug(string message, string title)
+        {
+            Console.Error.WriteLine(title + ": " + message);
+        }
+    }
+}

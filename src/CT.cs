@@ -1,0 +1,43 @@
+/*
+ * The dialog's texts in the current language.
+ */
+namespace Obsalin
+{
+    public class CT
+    {
+        public static CT Current = new CT();
+
+        public string Options { get; set; }
+        public string Filters { get; set; }
+        public string Login { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public string IsSaveOnlyHasPhone { get; set; }
+        public string Interval { get; set; }
+        public string GetList { get; set; }
+        public string NextPage { get; set; }
+        public string GetDetail { get; set; }
+        public string Seconds { get; set; }
+        public string FilterBlockedUrls { get; set; }
+        public string ResetDefault { get; set; }
+        public string PhoneInitial { get; set; }
+
+        public CT()
+        {
+            Options = "Options";
+            Filters = "Filters";
+            Login = "Login";
+            Username = "Username";
+            Password = "Password";
+            IsSaveOnlyHasPhone = "Save only leads with a phone";
+            Interval = "Interval";
+            GetList = "Get list";
+            NextPage = "Next page";
+            GetDetail = "Get detail";
+            Seconds = "Seconds";
+            FilterBlockedUrls = "Blocked URLs";
+            ResetDefault = "Reset Default";
+            PhoneInitial = "Phone prefixes";
+        }
+    }
+}
