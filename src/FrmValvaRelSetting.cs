@@ -1,5 +1,4 @@
 using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
 using Microsoft.Web.WebView2.WinForms;
 using Obsalin.ValvaRel;
 using System;
