@@ -132,13 +132,13 @@ namespace Obsalin
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var tmp = FilterPhoneInitial.Text.Split(new[] { "-" }, StringSplitOptions.None);
+                        var prefixes = FilterPhoneInitial.Text.Split(new[] { "-" }, StringSplitOptions.None);
 
                         var ls = new List<string>();
 
-                        foreach (var tmp1 in tmp)
+                        foreach (var prefix in prefixes)
                         {
-                            ls.Add(s + tmp1 + " ");
+                            ls.Add(s + prefix + " ");
                         }
 
                         info = string.Join("-", ls);
